@@ -1,6 +1,5 @@
 namespace lorvolia {
     using System;
-    using System.Security.Cryptography;
     public class NullDLLPointer : Mistake
     {
         public NullDLLPointer(Int64 code = 1) {
